@@ -198,9 +198,7 @@ class CPUPlayer : Player, Observer, ResourceObserver
 			player.setEnergy(200);
 			player.setLifes((uint)(player.getLifes() - 1));
 			player.getSpaceShip().setX(Module1.rand() % player.getSpaceShip().getClientR().Width);
-			// Y is also taken modulo the width, so on a screen wider than tall the ship can appear
-			// below the visible area.
-			player.getSpaceShip().setY(Module1.rand() % player.getSpaceShip().getClientR().Width);
+			player.getSpaceShip().setY(Module1.rand() % player.getSpaceShip().getClientR().Height);
 			// Setting hit makes the visitor draw the explosion and move the ship on the next
 			// visit.
 			player.getSpaceShip().setHit(true);
@@ -234,8 +232,8 @@ class CPUPlayer : Player, Observer, ResourceObserver
 		double y;
 		Rectangle r;
 
-		x = Math.Pow(this.getSpaceShip().getCenter().X - resource.getCenter().X + resource.getSize() / 2, 2.00);
-		y = Math.Pow(this.getSpaceShip().getCenter().Y - resource.getCenter().Y + resource.getSize() / 2, 2.00);
+		x = Math.Pow(this.getSpaceShip().getCenter().X + this.getSpaceShip().getSize() / 2 - resource.getCenter().X - resource.getSize() / 2, 2.00);
+		y = Math.Pow(this.getSpaceShip().getCenter().Y + this.getSpaceShip().getSize() / 2 - resource.getCenter().Y - resource.getSize() / 2, 2.00);
 		dist = Math.Sqrt(x + y);
 
 		if (dist - this.getSpaceShip().getSize() / 2 - resource.getSize() / 2 <= 3.00)

@@ -29,6 +29,41 @@ class DoubleViewVisitor : VisitorCommonFuncs, Visitor
 		g = graph;
 	}
 
+	/// <summary>
+	/// The detailed panel is drawn at the top of the player's rectangle and the simple one below it.
+	/// </summary>
+	public virtual void VisitPlayer(Player p)
+	{
+		Rectangle rect = p.getClientR();
+
+		detailed.Draw(p, g, rect);
+		simple.Draw(p, g, new Rectangle(rect.Left, rect.Top + 90, rect.Width, rect.Height - 90));
+	}
+
+	public virtual void VisitResource(Resource r)
+	{
+		simpleV.VisitResource(r);
+		detailedV.VisitResource(r);
+	}
+
+	public virtual void VisitSpaceShip(SpaceShip s)
+	{
+		simpleV.VisitSpaceShip(s);
+		detailedV.VisitSpaceShip(s);
+	}
+
+	public virtual void VisitBullet(Bullet b)
+	{
+		simpleV.VisitBullet(b);
+		detailedV.VisitBullet(b);
+	}
+
+	public virtual void VisitGuidedBullet(GuidedBullet gb)
+	{
+		simpleV.VisitGuidedBullet(gb);
+		detailedV.VisitGuidedBullet(gb);
+	}
+
 	public virtual void VisitTrail(Trail t)
 	{
 		//

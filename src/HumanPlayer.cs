@@ -24,10 +24,8 @@ class HumanPlayer : Player, ResourceObserver
 		double y;
 		Rectangle r;
 
-		// The resource offset of half its size is added inside the difference, so the distance is
-		// not measured between the two centers.
-		x = Math.Pow(this.getSpaceShip().getCenter().X - resource.getCenter().X + resource.getSize() / 2, 2.00);
-		y = Math.Pow(this.getSpaceShip().getCenter().Y - resource.getCenter().Y + resource.getSize() / 2, 2.00);
+		x = Math.Pow(this.getSpaceShip().getCenter().X + this.getSpaceShip().getSize() / 2 - resource.getCenter().X - resource.getSize() / 2, 2.00);
+		y = Math.Pow(this.getSpaceShip().getCenter().Y + this.getSpaceShip().getSize() / 2 - resource.getCenter().Y - resource.getSize() / 2, 2.00);
 		dist = Math.Sqrt(x + y);
 
 		// A touch within 3 units of the two rims counts as picking up the power-up.

@@ -139,8 +139,6 @@ namespace ProjectoNEW
 			// Percorrer o array de Bullets da nave halterada para introduzir movimento de balas
 			for (int i=0; i<p.getSpaceShip().getBullets().Count ; i++){
 				
-				// Removing an item inside this loop shifts the next bullet into index i, and i++
-				// then skips it for this frame. It is picked up on the next frame.
 				b = (Bullet)p.getSpaceShip().getBullets()[i];           // Buscar bullet ao array
 			   	if (b.isOnScreen()){
 			   		b.Accept(actualVisitor);
@@ -148,6 +146,7 @@ namespace ProjectoNEW
 			   	}
 			   	else{
 			   		p.getSpaceShip().getBullets().Remove(b);        // Remover Bullets fora do ecran
+			   		i--;
 			   	}
 			}	
 			
@@ -157,7 +156,7 @@ namespace ProjectoNEW
 				// per frame.
 				cpu = (CPUPlayer)CPUPlayers[k];
 				cpu.Notify();
-				e = cpu.getSpaceShip();
+				e = (EnemySpaceShip)cpu.getSpaceShip();
 				e.Accept(actualVisitor);
 				
 				// Percorrer o array habitual
@@ -169,6 +168,7 @@ namespace ProjectoNEW
 				   	}
 				   	else{
 				   		e.getBullets().Remove(b);        // Remover Bullets fora do ecran
+				   		i--;
 				   	}
 				}
 				

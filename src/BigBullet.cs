@@ -1,0 +1,10 @@
+/// <summary>
+/// The larger Bullet that BigFactory builds.
+/// </summary>
+class BigBullet : Bullet
+{
+	public BigBullet()
+	{
+		size = 10;
+	}
+}
