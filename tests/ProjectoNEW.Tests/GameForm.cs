@@ -74,11 +74,4 @@ class GameForm : Form1
 		}
 		Shield.setPos(ClientSize.Width - 40, 2);
 	}
-
-	public static double Distance(MobileObject a, MobileObject b)
-	{
-		double x = a.getX() + a.getSize() / 2 - b.getX() - b.getSize() / 2;
-		double y = a.getY() + a.getSize() / 2 - b.getY() - b.getSize() / 2;
-		return Math.Sqrt(x * x + y * y);
-	}
 }

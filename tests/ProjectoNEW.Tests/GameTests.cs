@@ -144,10 +144,10 @@ public class GameTests
 			f.Key(Keys.G);
 			cpu.setVelocity(3);
 			PointF target = new PointF((float)(cpu.getX() + cpu.getSize() / 2), (float)(cpu.getY() + cpu.getSize() / 2));
-			double before = System.Math.Sqrt(System.Math.Pow(target.X - gb.getX(), 2) + System.Math.Pow(target.Y - gb.getY(), 2));
+			double distance() => System.Math.Sqrt(System.Math.Pow(target.X - gb.getX(), 2) + System.Math.Pow(target.Y - gb.getY(), 2));
+			double before = distance();
 			f.Frame().Dispose();
-			double after = System.Math.Sqrt(System.Math.Pow(target.X - gb.getX(), 2) + System.Math.Pow(target.Y - gb.getY(), 2));
-			Assert.Equal(before - 6, after, 3);
+			Assert.Equal(before - 6, distance(), 3);
 		}
 	}
 
