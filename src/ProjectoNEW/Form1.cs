@@ -528,7 +528,7 @@ namespace ProjectoNEW
 					cpu = factory.createCPUPlayer();
 				
 				cpu.setEnergy(40);
-				p.setShield(0);
+				cpu.setShield(0);
 				cpu.setSpaceShip(factory.createEnemySpaceShipObject());
 				
 				Rectangle r3 = this.ClientRectangle;

@@ -110,6 +110,12 @@ public class DrawingTests
 				Assert.Equal(Color.Yellow.ToArgb(), frame.GetPixel(71, 71).ToArgb());
 			}
 
+			// a life lost at none left still leaves a frame to draw
+			f.Human.setLifes(0);
+			f.Human.setEnergy(1);
+			f.Frame().Dispose();
+			f.Frame().Dispose();
+
 			// the simple panel's text follows too
 			f.Key(Keys.L);
 			Rectangle panel = new Rectangle(0, 0, 400, 30);
