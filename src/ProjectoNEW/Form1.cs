@@ -192,8 +192,7 @@ namespace ProjectoNEW
 			
 			// A tarefa de refrescamento foi mudada para a form...deixou de ser a nave a dar refresh
 			Thread.Sleep(15);
-		    Rectangle r = this.ClientRectangle;
-		    this.Invalidate(r);
+		    this.Invalidate(this.ClientRectangle);
 		}
 
 		
@@ -221,32 +220,26 @@ namespace ProjectoNEW
 					
 			    	//mudar estrategia do humanPlayer
    				if (detail%3 == 2){
-					Rectangle row_2 = this.ClientRectangle;
-					p.getSpaceShip().setClientR(row_2);
+					p.getSpaceShip().setClientR(this.ClientRectangle);
 					p.getContext().setContext(detailedStrategy);
-					Rectangle row_1 = this.ClientRectangle;
-					shield.setClientR(row_1);
+					shield.setClientR(this.ClientRectangle);
 					// This indexes up to ENEMIES, so CPUPlayers must hold at least ENEMIES
 					// entries.
 					for (int i=0;i<ENEMIES;i++){
 						cpu = (CPUPlayer)CPUPlayers[i];
 					
-						Rectangle rowd = this.ClientRectangle;
-						cpu.getSpaceShip().setClientR(rowd);
+						cpu.getSpaceShip().setClientR(this.ClientRectangle);
 			        
 					}
 					actualVisitor = dv;}
    				else if (detail%3 == 0){
-				   	Rectangle row2 = this.ClientRectangle;
-					p.getSpaceShip().setClientR(row2);
+					p.getSpaceShip().setClientR(this.ClientRectangle);
 					p.getContext().setContext(simpleStrategy);
-				  	Rectangle row1 = this.ClientRectangle;
-					shield.setClientR(row1);
+					shield.setClientR(this.ClientRectangle);
 					for (int i=0;i<ENEMIES;i=i+1){
 						cpu = (CPUPlayer)CPUPlayers[i];
 					
-						Rectangle row = this.ClientRectangle;
-						cpu.getSpaceShip().setClientR(row);
+						cpu.getSpaceShip().setClientR(this.ClientRectangle);
 					 }
 					actualVisitor = sv;
 				   	}
@@ -323,17 +316,14 @@ namespace ProjectoNEW
 					
 					p.getSpaceShip().getGB().setOnScreen(true);                   //Activar a bullet
 					
-					Rectangle roaw = this.ClientRectangle;
-					p.getSpaceShip().getGB().setClientR(roaw);}
+					p.getSpaceShip().getGB().setClientR(this.ClientRectangle);}
 					break;
 					
 				case Keys.J:                                   // Teleport
-					Rectangle craw = this.ClientRectangle;
-						Rectangle rcraw = this.ClientRectangle;
 							// The ship lands at a random point inside the client area, assuming
 							// rand() is not negative. A zero width or height, as when the window
 							// is minimised, would throw on the modulo.
-							p.getSpaceShip().setPos(Module1.rand()%rcraw.Width,Module1.rand()%craw.Height );
+							p.getSpaceShip().setPos(Module1.rand()%this.ClientRectangle.Width,Module1.rand()%this.ClientRectangle.Height );
 					
 					break;
 					
@@ -380,7 +370,7 @@ namespace ProjectoNEW
 
 		}
 		
-		private void mouse_Click(object sender, MouseEventArgs e){                          // (2)                                                       
+		private void mouse_Click(object sender, MouseEventArgs e){
 
 
 
@@ -399,33 +389,26 @@ namespace ProjectoNEW
 			}
 			
 		
-		private void On_Resize(object sender, EventArgs e){                                 // (3)
+		private void On_Resize(object sender, EventArgs e){
 			
 			// Resize can fire before Form1_Load has created the players. This guard skips that
 			// case.
 			if (p != null){
-			Rectangle r1 = this.ClientRectangle;
-			
-			p.setClientR(r1);
+			p.setClientR(this.ClientRectangle);
 
-			Rectangle r3 = this.ClientRectangle;
+			p.getSpaceShip().setClientR(this.ClientRectangle);
 			
-			p.getSpaceShip().setClientR(r3);
-			
-			Rectangle r2 = this.ClientRectangle;
-			
-			shield.setClientR(r2);
+			shield.setClientR(this.ClientRectangle);
 			
 			for (int i=0;i<ENEMIES;i=i+1){
 					cpu = (CPUPlayer)CPUPlayers[i];
 				
-					Rectangle r = this.ClientRectangle;
-					cpu.getSpaceShip().setClientR(r);
+					cpu.getSpaceShip().setClientR(this.ClientRectangle);
 			}
 			}
 		}
 		
-		private void Form1_Load(object sender, EventArgs e){                              // (1)
+		private void Form1_Load(object sender, EventArgs e){
 					
 			
 			// AbstractFactory
@@ -481,18 +464,14 @@ namespace ProjectoNEW
 			
 			p.setSpaceShip(factory.createSpaceShipObject());
 
-			Rectangle r1 = this.ClientRectangle;
-			
-			p.getSpaceShip().setClientR(r1);
+			p.getSpaceShip().setClientR(this.ClientRectangle);
 
 			//Protótipo - Nave ataca com velocidade elevada -> Duplica a nave em detalhe
 			// Associar uma estratégia
 			
 			p.setContext(new PlayerContext(detailedStrategy));
 
-			Rectangle r2 = this.ClientRectangle;
-			
-			p.setClientR(r2);
+			p.setClientR(this.ClientRectangle);
 			
 			//Composite, atribuir uma bullet guiada caso o jogador prima a tecla "G"
 			// Vai criar uma Bullet que se dirige ao primeiro inimigo e ao mesmo tempo teleguiada.
@@ -502,9 +481,7 @@ namespace ProjectoNEW
 			// attaches.
 			p.getSpaceShip().getGB().setContext(new Context(bulletStrategy));
 			
-			Rectangle rep = this.ClientRectangle;
-			
-			p.getSpaceShip().getGB().setClientR(rep);
+			p.getSpaceShip().getGB().setClientR(this.ClientRectangle);
 			
 			
 			// Cenário de Combate
@@ -516,8 +493,7 @@ namespace ProjectoNEW
 			shield.setPos( Module1.rand() % 500, 2);
 			shield.setGrades(90);
 			shield.Attach(p);
-    		Rectangle r7 = this.ClientRectangle;
-			shield.setClientR(r7);
+			shield.setClientR(this.ClientRectangle);
 				
 			//
 			//Protótipo
@@ -531,9 +507,7 @@ namespace ProjectoNEW
 				cpu.setShield(0);
 				cpu.setSpaceShip(factory.createEnemySpaceShipObject());
 				
-				Rectangle r3 = this.ClientRectangle;
-				
-				cpu.getSpaceShip().setClientR(r3);
+				cpu.getSpaceShip().setClientR(this.ClientRectangle);
 
 				cpu.setContext(new PlayerContext( new DrawCPUSAlgorithm()));
 				
