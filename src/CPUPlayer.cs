@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 
 /// <summary>
 /// Computer side: it observes the human player for bullets, collisions and the guided bullet, and
@@ -26,9 +25,7 @@ class CPUPlayer : Player, Observer, ResourceObserver
 	/// </summary>
 	public virtual void Update(Subject s)
 	{
-		Player player = null;
-
-		player = (Player)s;
+		Player player = (Player)s;
 
 		double d;
 		int i;
@@ -42,7 +39,6 @@ class CPUPlayer : Player, Observer, ResourceObserver
 
 		double x;
 		double y;
-		bool collision = false;
 
 		//
 		// Let's check if any of our bullets is hitting
@@ -222,15 +218,12 @@ class CPUPlayer : Player, Observer, ResourceObserver
 
 	public virtual void Update(ResourceSubject s)
 	{
-		Resource resource = null;
-
-		resource = (Resource)s;
+		Resource resource = (Resource)s;
 
 		int i;
 		double dist;
 		double x;
 		double y;
-		Rectangle r;
 
 		x = Math.Pow(this.getSpaceShip().getCenter().X + this.getSpaceShip().getSize() / 2 - resource.getCenter().X - resource.getSize() / 2, 2.00);
 		y = Math.Pow(this.getSpaceShip().getCenter().Y + this.getSpaceShip().getSize() / 2 - resource.getCenter().Y - resource.getSize() / 2, 2.00);
@@ -245,8 +238,7 @@ class CPUPlayer : Player, Observer, ResourceObserver
 			//
 			this.getSpaceShip().getContext().setContext(shielded);
 
-			r = resource.getClientR();
-			resource.setPos(5000, r.Height - 1);
+			resource.setPos(5000, resource.getClientR().Height - 1);
 		}
 
 		for (i = 0; i < this.getSpaceShip().getBullets().Count; i++)

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 
 /// <summary>
 /// Human side of the game: it takes part in drawing through the visitor and is told about power-ups
@@ -14,15 +13,12 @@ class HumanPlayer : Player, ResourceObserver
 
 	public virtual void Update(ResourceSubject s)
 	{
-		Resource resource = null;
-
-		resource = (Resource)s;
+		Resource resource = (Resource)s;
 		
 		int i;
 		double dist;
 		double x;
 		double y;
-		Rectangle r;
 
 		x = Math.Pow(this.getSpaceShip().getCenter().X + this.getSpaceShip().getSize() / 2 - resource.getCenter().X - resource.getSize() / 2, 2.00);
 		y = Math.Pow(this.getSpaceShip().getCenter().Y + this.getSpaceShip().getSize() / 2 - resource.getCenter().Y - resource.getSize() / 2, 2.00);
@@ -32,10 +28,9 @@ class HumanPlayer : Player, ResourceObserver
 		if (dist - this.getSpaceShip().getSize() / 2 - resource.getSize() / 2 <= 3.00)
 		{
 			this.addShield(50);
-			r = resource.getClientR();
 			// Parking the resource at x 5000 puts it past any screen width, so the resource screen
 			// check moves it back to the top.
-			resource.setPos(5000, r.Height - 1);
+			resource.setPos(5000, resource.getClientR().Height - 1);
 		}
 
 		for (i = 0; i < this.getSpaceShip().getBullets().Count; i++)
