@@ -44,10 +44,8 @@ class DetailedVisitor : VisitorCommonFuncs, Visitor
 		{
 			r.getContext().DrawStrategy(r, g);
 			PointF line = new PointF((float)r.getX() + (float)(r.getSize() / 2), (float)r.getY() + (float)(r.getSize() / 2));
-			PointF line2 = line;
 			// The red line runs from the center to getH().
-			PointF aux = r.getH();
-			g.DrawLine(Pens.Red, line2, aux);
+			g.DrawLine(Pens.Red, line, r.getH());
 
 			// Moves ckj units along the heading each frame.
 			r.setPos(r.getX() + Module1.cos(r.getRadians()) * Module1.ckj, r.getY() + Module1.sin(r.getRadians()) * Module1.ckj);
@@ -93,9 +91,7 @@ class DetailedVisitor : VisitorCommonFuncs, Visitor
 		{
 			s.getContext().DrawStrategy(s, g);
 			PointF line = new PointF((float)s.getX() + (float)(s.getSize() / 2), (float)s.getY() + (float)(s.getSize() / 2));
-			PointF line2 = line;
-			PointF aux = s.getH();
-			g.DrawLine(Pens.Red, line2, aux);
+			g.DrawLine(Pens.Red, line, s.getH());
 		}
 		else
 		{
@@ -129,9 +125,7 @@ class DetailedVisitor : VisitorCommonFuncs, Visitor
 		bul.getContext().DrawStrategy(bul, g);
 
 		PointF line = new PointF((float)bul.getX() + (float)(bul.getSize() / 2), (float)bul.getY() + (float)(bul.getSize() / 2));
-		PointF line2 = line;
-		PointF aux = bul.getH();
-		g.DrawLine(Pens.Red, line2, aux);
+		g.DrawLine(Pens.Red, line, bul.getH());
 
 		// Trails are drawn after the bullet here, so they go on top of it.
 		bul.drawTrails(this);
