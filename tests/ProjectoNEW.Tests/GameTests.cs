@@ -23,6 +23,8 @@ public class GameTests
 			Assert.NotEqual(enemy, cpu.getCenter());
 			Assert.True(f.Shield.getY() > shieldY);
 
+			// ships start anywhere, so they are set apart before one is put at the right edge
+			f.Calm();
 			cpu.setPos(f.ClientSize.Width, 300);
 			f.Frame().Dispose();
 			Assert.True(cpu.getX() < 0);
@@ -220,6 +222,9 @@ public class GameTests
 			f.Human.setEnergy(1);
 			f.Cpu(0).setEnergy(1);
 			f.Cpu(0).setShield(20);
+			// the other CPU ships wait below the window, where the human can't come back
+			for (int i = 1; i < 4; i++)
+				f.Cpu(i).getSpaceShip().setY(f.ClientSize.Height + 100);
 			f.Frame().Dispose();
 			Assert.Equal(4u, f.Human.getLifes());
 			Assert.Equal(200, f.Human.getEnergy());
