@@ -5,8 +5,8 @@ using System.Drawing;
 /// </summary>
 class DoubleViewVisitor : VisitorCommonFuncs, Visitor
 {
-	Visitor simpleV;
 	Visitor detailedV;
+	Visitor simpleV;
 	Graphics g;
 	Strategy aux;
 	private static Strategy Explosion;
@@ -18,10 +18,10 @@ class DoubleViewVisitor : VisitorCommonFuncs, Visitor
 	private static StrategyPlayer detailed = new DrawDetailedShapesAlgorithm();
 
 
-	public DoubleViewVisitor(Visitor sV, Visitor dV)
+	public DoubleViewVisitor(Visitor dV, Visitor sV)
 	{
-		simpleV = sV;
 		detailedV = dV;
+		simpleV = sV;
 	}
 
     public virtual void setPaintStuff(Graphics graph)
@@ -42,26 +42,26 @@ class DoubleViewVisitor : VisitorCommonFuncs, Visitor
 
 	public virtual void VisitResource(Resource r)
 	{
-		simpleV.VisitResource(r);
 		detailedV.VisitResource(r);
+		simpleV.VisitResource(r);
 	}
 
 	public virtual void VisitSpaceShip(SpaceShip s)
 	{
-		simpleV.VisitSpaceShip(s);
 		detailedV.VisitSpaceShip(s);
+		simpleV.VisitSpaceShip(s);
 	}
 
 	public virtual void VisitBullet(Bullet b)
 	{
-		simpleV.VisitBullet(b);
 		detailedV.VisitBullet(b);
+		simpleV.VisitBullet(b);
 	}
 
 	public virtual void VisitGuidedBullet(GuidedBullet gb)
 	{
-		simpleV.VisitGuidedBullet(gb);
 		detailedV.VisitGuidedBullet(gb);
+		simpleV.VisitGuidedBullet(gb);
 	}
 
 	public virtual void VisitTrail(Trail t)
